@@ -1,4 +1,4 @@
-// The start: does Unity's part, turning each "x,y" argument into a tap on the menu.
+// The start: does Unity's part, turning each "x,y" argument into a tap.
 using UnityEngine;
 
 public static class Menu {
@@ -6,7 +6,7 @@ public static class Menu {
         string[] buttons = { "Play", "More", "Share", "Rate", "Exit" };
         Physics.scene = delegate (Vector3 point) {
             bool off = point.x < 0 || point.x >= 500 || point.y < 0 || point.y >= 100;
-            return off ? "Background" : buttons[(int)(point.x / 100)];
+            return off ? null : new Transform { name = buttons[(int)(point.x / 100)] };
         };
         mainMenuScript menu = new mainMenuScript();
         menu.cam = new Camera();

@@ -16,21 +16,22 @@ public class mainMenuScript : MonoBehaviour {
             // frame the finger rests.
             if (Input.GetTouch(i).phase == TouchPhase.Ended) {
                 ray = cam.ScreenPointToRay(new Vector3(touchPos.x, touchPos.y, 0));
-                Physics.Raycast(ray, out hit);
-                if (hit.transform.name == "More") {
-                    Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.moreapps");
-                }
-                if (hit.transform.name == "Share") {
-                    Application.OpenURL("https://www.facebook.com/SamplePublisherPage");
-                }
-                // Play, Exit and Rate are exclusive of each other, but More and Share are tested
-                // separately.
-                if (hit.transform.name == "Play") {
-                    Application.LoadLevel("basicSetupScene");
-                } else if (hit.transform.name == "Exit") {
-                    Application.Quit();
-                } else if (hit.transform.name == "Rate") {
-                    Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.ratedapp");
+                if (Physics.Raycast(ray, out hit)) {
+                    if (hit.transform.name == "More") {
+                        Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.moreapps");
+                    }
+                    if (hit.transform.name == "Share") {
+                        Application.OpenURL("https://www.facebook.com/SamplePublisherPage");
+                    }
+                    // Play, Exit and Rate are exclusive of each other, but More and Share are tested
+                    // separately.
+                    if (hit.transform.name == "Play") {
+                        Application.LoadLevel("basicSetupScene");
+                    } else if (hit.transform.name == "Exit") {
+                        Application.Quit();
+                    } else if (hit.transform.name == "Rate") {
+                        Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.ratedapp");
+                    }
                 }
             }
             i++;

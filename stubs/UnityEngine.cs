@@ -6,21 +6,13 @@ namespace UnityEngine {
 
     public class Texture2D { }
 
-    public class Transform {
-        public string name;
-    }
+    public class Transform { public string name; }
 
-    public struct RaycastHit {
-        public Transform transform;
-    }
+    public struct RaycastHit { public Transform transform; }
 
-    public struct Ray {
-        public Vector3 origin;
-    }
+    public struct Ray { public Vector3 origin; }
 
-    public struct Vector2 {
-        public float x, y;
-    }
+    public struct Vector2 { public float x, y; }
 
     public struct Vector3 {
         public float x, y;
@@ -30,10 +22,7 @@ namespace UnityEngine {
 
     public enum TouchPhase { Began, Ended }
 
-    public struct Touch {
-        public Vector2 position;
-        public TouchPhase phase;
-    }
+    public struct Touch { public Vector2 position; public TouchPhase phase; }
 
     public class Camera {
         public Ray ScreenPointToRay (Vector3 point) { return new Ray { origin = point }; }
@@ -46,11 +35,11 @@ namespace UnityEngine {
     }
 
     public static class Physics {
-        public static Func<Vector3, string> scene;
+        public static Func<Vector3, Transform> scene;
 
         public static bool Raycast (Ray ray, out RaycastHit hit) {
-            hit = new RaycastHit { transform = new Transform { name = scene(ray.origin) } };
-            return true;
+            hit = new RaycastHit { transform = scene(ray.origin) };
+            return hit.transform != null;
         }
     }
 
